@@ -59,6 +59,7 @@ namespace msclr.interop
 			if (disposing)
 			{
 				DeleteArray((void*)_ptr);
+				_ptr = null;
 				return;
 			}
 			FreeString();
