@@ -18,39 +18,30 @@ namespace GMCMTI
 		public unsafe CGMCMT_Interface()
 		{
 			CGMCMT_App* ptr = (CGMCMT_App*)@new(284u);
-			CGMCMT_App* ptr2;
 			try
 			{
-				ptr2 = (ptr != null) ? CGMCMT_App_Construct(ptr) : null;
+				pApp = (ptr != null) ? CGMCMT_App_Construct(ptr) : null;
 			}
 			catch
 			{
-				delete((void*)ptr);
+				delete(ptr);
 				throw;
 			}
-			pApp = ptr2;
 		}
 
 		private unsafe void ReleaseApp()
 		{
-			CGMCMT_App* ptr = pApp;
-			if (ptr != null)
+			if (pApp != null)
 			{
-				CGMCMT_App_Destruct(ptr);
-				delete((void*)ptr);
+				CGMCMT_App_Destruct(pApp);
+				delete(pApp);
 				pApp = null;
 			}
 		}
 
 		public unsafe int Initialize(IntPtr h_main_window, IntPtr h_sprite_palette, IntPtr h_uv_editor, IntPtr h_time_table, IntPtr h_parts_tree, uint main_left, uint main_top, uint main_width, uint main_height, uint spp_left, uint spp_top, uint spp_width, uint spp_height, uint uve_left, uint uve_top, uint uve_width, uint uve_height, uint tt_left, uint tt_top, uint tt_width, uint tt_height, uint pt_left, uint pt_top, uint pt_width, uint pt_height, uint sp_texture_size, [MarshalAs(UnmanagedType.U1)] bool b_y_reverse, [MarshalAs(UnmanagedType.U1)] bool b_rot_reverse, uint collision_rect_view, [MarshalAs(UnmanagedType.U1)] bool verbose_log, float f_tt_slider_ratio)
 		{
-			CGMCMT_App* intPtr = pApp;
-			HWND__* value = (HWND__*)h_main_window.ToInt32();
-			HWND__* num = (HWND__*)h_sprite_palette.ToInt32();
-			HWND__* num2 = (HWND__*)h_uv_editor.ToInt32();
-			HWND__* num3 = (HWND__*)h_time_table.ToInt32();
-			HWND__* num4 = (HWND__*)h_parts_tree.ToInt32();
-			int result = ImageLoadPanelApp_Initialize(intPtr, value, num, num2, num3, num4, main_left, main_top, main_width, main_height, spp_left, spp_top, spp_width, spp_height, uve_left, uve_top, uve_width, uve_height, tt_left, tt_top, tt_width, tt_height, pt_left, pt_top, pt_width, pt_height, sp_texture_size, b_y_reverse, b_rot_reverse, collision_rect_view, verbose_log, f_tt_slider_ratio);
+			int result = ImageLoadPanelApp_Initialize(pApp, (HWND__*)h_main_window.ToInt32(), (HWND__*)h_sprite_palette.ToInt32(), (HWND__*)h_uv_editor.ToInt32(), (HWND__*)h_time_table.ToInt32(), (HWND__*)h_parts_tree.ToInt32(), main_left, main_top, main_width, main_height, spp_left, spp_top, spp_width, spp_height, uve_left, uve_top, uve_width, uve_height, tt_left, tt_top, tt_width, tt_height, pt_left, pt_top, pt_width, pt_height, sp_texture_size, b_y_reverse, b_rot_reverse, collision_rect_view, verbose_log, f_tt_slider_ratio);
 			RevisionNumber = test_GetVersionNumber(pApp);
 			return result;
 		}
@@ -307,25 +298,13 @@ namespace GMCMTI
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsProjectChanged()
 		{
-			int num = ImageLoadPanelApp_IsProjectChanged(pApp);
-			bool result = default(bool);
-			if (num != 0)
-			{
-				result = ((byte)((num != 0) ? 1 : 0) != 0);
-			}
-			return result;
+			return ImageLoadPanelApp_IsProjectChanged(pApp) != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool IsProjectOpened()
 		{
-			int num = ImageLoadPanelApp_IsProjectOpened(pApp);
-			bool result = default(bool);
-			if (num != 0)
-			{
-				result = ((byte)((num != 0) ? 1 : 0) != 0);
-			}
-			return result;
+			return ImageLoadPanelApp_IsProjectOpened(pApp) != 0;
 		}
 
 		public unsafe uint GetMaxTextureSize()
