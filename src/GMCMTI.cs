@@ -17,7 +17,7 @@ namespace GMCMTI
 
 		public unsafe CGMCMT_Interface()
 		{
-			CGMCMT_App* ptr = (CGMCMT_App*)@new(284u);
+			CGMCMT_App* ptr = (CGMCMT_App*)@new((uint)sizeof(CGMCMT_App));
 			try
 			{
 				pApp = (ptr != null) ? CGMCMT_App_Construct(ptr) : null;
