@@ -50,7 +50,7 @@ namespace msclr.interop
 
 		private unsafe void FreeString()
 		{
-			DeleteArray((void*)_ptr);
+			DeleteArray(_ptr);
 		}
 
 		[HandleProcessCorruptedStateExceptions]
@@ -58,7 +58,7 @@ namespace msclr.interop
 		{
 			if (disposing)
 			{
-				DeleteArray((void*)_ptr);
+				DeleteArray(_ptr);
 				_ptr = null;
 				return;
 			}
@@ -77,9 +77,8 @@ namespace msclr.interop
 
 		public unsafe NativeUnicodeString(char** _to_object, string _from_object)
 		{
-			IntPtr intPtr = Marshal.StringToHGlobalUni(_from_object);
-			_ip = intPtr;
-			*_to_object = (char*)(void*)_ip;
+			_ip = Marshal.StringToHGlobalUni(_from_object);
+			*_to_object = (char*)_ip;
 		}
 
 		private void FreeString()
