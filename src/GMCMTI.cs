@@ -1,11 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
-using System.Security;
 using GMCMT_Main;
-using msclr.interop;
 
 namespace GMCMTI
 {
